@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
 using System.Data;
-using ProjectLib;
 using System.Drawing;
 
 namespace MellaTec

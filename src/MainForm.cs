@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
-using ExceptionHandler;
 
 namespace MellaTec
 {
@@ -83,9 +82,9 @@ namespace MellaTec
             }
             catch (Exception ee)
             {
-                // A failure to open the file is passed to Registrator.Add with a "manual not
-                // found" message, not shown to the user.
-                Registrator.Add(ee, "Не найден файл с руководством", "");
+                // A failure to open the file is passed to ExceptionRegistrator.Add with a "manual
+                // not found" message, which shows it and writes it to the log.
+                ExceptionRegistrator.Add(ee, "Не найден файл с руководством", "");
             } 
         }
 
@@ -151,7 +150,7 @@ namespace MellaTec
             
             project.ChangedEvent += CUR_PROJECT_ChangedEvent;
 
-            ProjectSettingsWeight.frmOpen(Project.Settings, false);
+            ProjectSettingsControl.frmOpen(Project.Settings);
             pathsEditor1.LoadPaths();
             // Refreshes the visible spec tab for the replaced project, since replacing it raises
             // no change event.
@@ -311,12 +310,12 @@ namespace MellaTec
 
         private void ButPanProjectWeight_Click(object sender, EventArgs e)
         {
-            ProjectSettingsWeight.frmOpen(Project.Settings, false);
+            ProjectSettingsControl.frmOpen(Project.Settings);
         }
 
         private void ButPanProjectSettings_Click(object sender, EventArgs e)
         {
-            ProjectSettingsWeight.frmOpen(Project.Settings, false);
+            ProjectSettingsControl.frmOpen(Project.Settings);
         }
 
         private void MMProjectSettings_Click(object sender, EventArgs e)

@@ -207,7 +207,7 @@ namespace MellaTec
             {
                 if (path.Settings != null)
                 {
-                    ProjectSettingsWeight.frmOpen(path.Settings, true);
+                    ProjectSettingsControl.frmOpen(path.Settings);
                     // The path is rebuilt and the grid reloaded so the row shows the edited series
                     // and size.
                     path.Rebuild();

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ProjectLib;
 using System.Xml.Linq;
 
 namespace MellaTec

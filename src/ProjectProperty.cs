@@ -1,0 +1,3 @@
+// TEMPORARY SKELETON - to be replaced
+using System.Windows.Forms;
+namespace MellaTec { public partial class ProjectProperty : Form { public static void frmOpen(Project project) { } } }
