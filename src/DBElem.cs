@@ -222,6 +222,7 @@ namespace MellaTec
             el.baseName = baseName;
             el.Length = Length;
             el.CalcCounts = CalcCounts;
+            el.ElType = ElType;
             foreach (string key in baseData.Keys)
                 el.baseData.Add(key, baseData[key]);
             el.weightGraph = weightGraph.Copy();

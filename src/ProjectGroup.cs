@@ -277,9 +277,9 @@ namespace MellaTec {
             name = el.Attribute("Name").Value;
             Id = int.Parse(el.Attribute("Id").Value);
             Project.LastId = Id;
-            pLength = double.Parse(el.Attribute("Length").Value);
+            pLength = (double)el.Attribute("Length");
             HolderCount = int.Parse(el.Attribute("HolderCount").Value);
-            if (el.Attribute("Type").Value == "Участок") pType = TypePath.Line;
+            getTypeName = el.Attribute("Type").Value;
             Elems.Clear();
             foreach (XElement tmp in el.Elements("Elem")) {
                 XElement elem = tmp;
