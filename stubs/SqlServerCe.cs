@@ -3,7 +3,6 @@
 // Two dialect bridges: "+" next to a string literal becomes SQLite's "||", and the "\" that
 // Settings.DBPath joins into the Data Source path becomes "/".
 using System.Data;
-using System.Data.Common;
 using System.Text;
 using Mono.Data.Sqlite;
 
