@@ -5,7 +5,7 @@ namespace MellaTec
 {
     public partial class FormAddToProject : Form
     {
-        private DBElem sel_el = null;
+        public DBElem sel_el = null;
 
         public FormAddToProject()
         {
