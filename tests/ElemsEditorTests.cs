@@ -19,7 +19,7 @@ namespace MellaTec.Tests
 		{
 			PathsEditor paths = new PathsEditor();
 			project = new Project(paths);
-			((ToolStrip)paths.Controls["stripPaths"]).Items["TBAddPath"].PerformClick();
+			CatalogTests.ClickTool(paths, "stripPaths", "TBAddPath");
 			path = project.Paths[0];
 			ElemsEditor editor = new ElemsEditor(path);
 			editor.Show();
