@@ -20,7 +20,9 @@ namespace MellaTec.Tests
 			if (ready)
 				return;
 			Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
-			string db = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "MellaTec.db");
+			string home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+			Directory.CreateDirectory(home);
+			string db = Path.Combine(home, "MellaTec.db");
 			File.Delete(db);
 			using (SqliteConnection conn = new SqliteConnection("Data Source=" + db))
 			{
