@@ -22,7 +22,8 @@ namespace MellaTec
         /// <summary>
         /// The catalog is read from the database once per process: the tree's contents, and the
         /// loaded elements of the tables that settings.xml lists. Every viewer and FindDBElem reuse
-        /// it; a caller that comes while it is being read waits for the whole of it.
+        /// it; a caller that comes while it is being read waits for the whole of it. Once set, the
+        /// cache is only read, and its elements are all loaded.
         /// </summary>
         private static readonly object cacheLock = new object();
         private static TreeNode cacheTree = null;
@@ -69,13 +70,10 @@ namespace MellaTec
         public List<DBElem> FindDBElem(ProjectSettings settings)
         {
             List<DBElem> res = new List<DBElem>();
-            lock (cacheLock)
-            {
-                LoadCache();
-                foreach (DBElem el in cacheElems)
-                    if (el.CompareWithSettings(settings))
-                        res.Add(el.Copy());
-            }
+            LoadCache();
+            foreach (DBElem el in cacheElems)
+                if (el.CompareWithSettings(settings))
+                    res.Add(el.Copy());
             return res;
         }
 
