@@ -37,13 +37,13 @@ namespace MellaTec
                 try
                 {
                     wordapp = (Application)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(new System.Guid("000209FF-0000-0000-C000-000000000046")));
-                    winword = (Document)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(new System.Guid("00020906-0000-0000-C000-000000000046")));
                 }
                 catch
                 {
                     MessageBox.Show("На вашей машине не установлен MS Office");
                     return;
                 }
+                wordapp.Visible = true;
                 object nullobject = System.Reflection.Missing.Value;
                 object saveChanges = true;
                 // The third positional argument of Documents.Open is ReadOnly, so the template
@@ -54,7 +54,6 @@ namespace MellaTec
                 // The template must contain a table, and item rows go into the first one.
                 if (winword.Tables.Count == 0) return;
                 Table table=winword.Tables[1];
-                wordapp.Visible = true;
 
                 // StoryRanges also covers headers and footers, so placeholders there are replaced
                 // as well as those in the body.
@@ -164,6 +163,7 @@ namespace MellaTec
                     MessageBox.Show("На вашей машине не установлен Excell");
                     return;
                 }
+                ObjExcel.Visible = true;
                 Workbook ObjWorkBook=null;
                 string path = Template_FileExcel;
                 object nullobj = System.Reflection.Missing.Value;
@@ -173,7 +173,6 @@ namespace MellaTec
                 ObjWorkBook = ObjExcel.Workbooks.Open(path, nullobj, autoOpen, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj);
                 Worksheet ObjWorkSheet = (Worksheet)ObjWorkBook.Sheets[1];
                 ExcelRange xlCell = ObjWorkSheet.Range[ObjWorkSheet.Cells[5, 9], ObjWorkSheet.Cells[spec.Count + 4,11]];
-                ObjExcel.Visible = true;
                 
                 object[,] data = new object[spec.Count,3];
                 int k = 0;
@@ -214,7 +213,7 @@ namespace MellaTec
                 objWorkbook = objExcel.Workbooks.Add(1);
                 Worksheet objWorksheet = (Worksheet)objWorkbook.Sheets[1];
 
-                ExcelRange excelCells = objWorksheet.Range[objWorksheet.Cells[2, 1],
+                ExcelRange excelCells = objWorksheet.Range[objWorksheet.Cells[1, 1],
                                         objWorksheet.Cells[grid.RowCount + 1, grid.ColumnCount]];
 
                 objExcel.Visible = true;

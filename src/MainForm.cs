@@ -78,7 +78,7 @@ namespace MellaTec
         {
             try
             {
-                File.Open(System.Windows.Forms.Application.StartupPath + "\\Help.doc", FileMode.Open);
+                Process.Start(System.Windows.Forms.Application.StartupPath + "\\Help.doc");
             }
             catch (Exception ee)
             {
@@ -197,17 +197,17 @@ namespace MellaTec
                 }
             }
 
-            // The project is replaced before the file dialog is shown, so a cancelled dialog
-            // leaves a new empty project.
-            project = new Project(pathsEditor1);
-            project.ChangedEvent += CUR_PROJECT_ChangedEvent;
-
+            // A cancelled file dialog keeps the current project.
             OpenFileDialog bDialog = new OpenFileDialog();
             bDialog.Filter = "(*.prj)|*.prj";
-            if (bDialog.ShowDialog() == DialogResult.OK)
-                project.Read(bDialog.FileName);
+            if (bDialog.ShowDialog() != DialogResult.OK)
+                return;
+
+            project = new Project(pathsEditor1);
+            project.ChangedEvent += CUR_PROJECT_ChangedEvent;
+            project.Read(bDialog.FileName);
             
-            // Refreshes the visible spec tab, whether or not a file was read.
+            // Refreshes the visible spec tab for the project read.
             CUR_PROJECT_ChangedEvent(null, null);
         }
 

@@ -214,8 +214,8 @@ namespace MellaTec
                     LoadPaths();
                 }
             }
-            
-            if (gridPaths.SelectedCells[0].OwningColumn.Name == "cpButtonProperties")
+            // LoadPaths above may leave no cell selected, so the column is not read again after it.
+            else if (gridPaths.SelectedCells[0].OwningColumn.Name == "cpButtonProperties")
             {
                 ElemsEditor frm = new ElemsEditor(path);
                 frm.Show();
@@ -247,7 +247,6 @@ namespace MellaTec
                 gridPaths.Rows.Remove(gridPaths.SelectedCells[0].OwningRow);
                 project.Paths.Remove(path);
             }
-            project.changed = true;
         }
 
         private ProjectPath getSelectedPath()

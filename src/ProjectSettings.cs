@@ -207,8 +207,9 @@ namespace MellaTec
 		/// <param name="el">Узел XML</param>
 		public void Read(XElement el)
 		{
-			// A missing required attribute or a parse error stops reading silently: fields read so
-			// far keep the new values and the rest keep their old ones.
+			// A missing required attribute or a parse error stops reading: fields read so far keep
+			// the new values and the rest keep their old ones. Only a parse error is reported, as a
+			// connector's path element carries no settings at all.
 			try
 			{
 				Height = Int32.Parse(el.Attribute("Height").Value);
@@ -252,6 +253,10 @@ namespace MellaTec
 				// HolderName is read last, so if it is missing everything above is already loaded.
 				HolderName = el.Attribute("HolderName").Value;
 
+			}
+			catch (FormatException ee)
+			{
+				ExceptionRegistrator.Add(ee, "Ошибка чтения настроек проекта", "");
 			}
 			catch
 			{

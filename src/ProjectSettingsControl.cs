@@ -436,6 +436,7 @@ namespace MellaTec
 			frm.Shown += new EventHandler(frm_Shown);
 			
 			frm.ShowDialog();
+			frm.Dispose();
 
 			return null;
 		}
@@ -487,24 +488,31 @@ namespace MellaTec
 
 		private void buttonSave_Click(object sender, EventArgs e)
 		{
-			SaveSettings();
+			if (!SaveSettings())
+				return;
 		
 			if (this.Parent is Form)
 				((Form)this.Parent).Close();
 		}
 
-		private void SaveSettings()
+		private bool SaveSettings()
 		{
+			// Empty or non-numeric text leaves every setting unchanged and the window open.
+			int partitions, stepHolders;
+			if (!Int32.TryParse(ctrlPartitions.Text, out partitions) || !Int32.TryParse(ctrlStepHolders.Text, out stepHolders))
+			{
+				MessageBox.Show("Перегородок и шаг опор укажите целыми числами!");
+				return false;
+			}
 			settings.Weight = ctrlWeight.Text;
 			// With no size selected, the stored size is left unchanged.
 			if(ListSizes.SelectedItem != null)
 				settings.loadSize(ListSizes.SelectedItem.ToString());
 			settings.Series = ctrlSeries.Text;
 			settings.Cover = ctrlCover.Checked;
-			// Int32.Parse throws on empty or non-numeric text. The fields assigned above are then
-			// already written, and the window stays open.
-			settings.Partitions = Int32.Parse(ctrlPartitions.Text);
-			settings.StepHolders = Int32.Parse(ctrlStepHolders.Text);
+			settings.Partitions = partitions;
+			settings.StepHolders = stepHolders;
+			return true;
 		}
 
 		private void LoadSettings()
@@ -566,6 +574,7 @@ namespace MellaTec
 			frm.ShowDialog();
 
 				string id = frm.SELECTED_ID;
+				frm.Dispose();
 				// An empty id means nothing was chosen, so the holder is kept.
 				if (id != "")
 					settings.Holder = Holders.BaseHolders[id].GroupElems(0, 0, "").Copy();

@@ -294,7 +294,7 @@ namespace MellaTec
             {
                 string txt = "<b>Спецификация проекта по участкам:<br>";
                 txt += "<table border='1' cellspacing='0' width='100%'>";
-                txt += "<tr style='font-weight:bold'><td><b>Участок</td><td><b>Описание</td><td><b>№</td><td><b>Марка</td><td><b>Наименование</td><td><b>Артикул</td><td><b>Количество (штук)</td><td><b>Вес (кг)</td></tr>";
+                txt += "<tr style='font-weight:bold'><td><b>Участок</td><td><b>Описание</td><td><b>№</td><td><b>Наименование</td><td><b>Марка</td><td><b>Артикул</td><td><b>Количество (штук)</td><td><b>Вес (кг)</td></tr>";
                 foreach (ProjectPath p in Paths)
                 {
                     // Each path's rows must supply the eight columns of this header.
@@ -315,7 +315,7 @@ namespace MellaTec
                 Dictionary<string, SumSpec> spec = getSpec();//таблица отображения спецификации
                 string txt = "<b>Спецификация проекта:<br>";
                 txt += "<table border='1' cellspacing='0' width='100%'>";
-                txt += "<tr style='font-weight:bold'><td><b>№</td><td><b>Марка</td><td><b>Наименование</td><td><b>Артикул</td><td><b>Количество (штук)</td><td><b>Вес (кг)</td></tr>";
+                txt += "<tr style='font-weight:bold'><td><b>№</td><td><b>Наименование</td><td><b>Марка</td><td><b>Артикул</td><td><b>Количество (штук)</td><td><b>Вес (кг)</td></tr>";
                 int num = 1;
                 double weight = 0;
                 int count = 0;

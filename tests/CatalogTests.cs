@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -29,6 +30,24 @@ namespace MellaTec.Tests
 		internal static void ClickTool(Control owner, string strip, string button)
 		{
 			((ToolStrip)owner.Controls.Find(strip, true)[0]).Items[button].PerformClick();
+		}
+
+		/// <summary>
+		/// Hands the next modal window (a dialog or a message box) to act once it is up, from the modal loop.
+		/// </summary>
+		internal static void WhenModal(Action<Form> act)
+		{
+			Timer timer = new Timer();
+			timer.Interval = 50;
+			timer.Tick += delegate
+			{
+				Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+				if (modal == null)
+					return;
+				timer.Dispose();
+				act(modal);
+			};
+			timer.Start();
 		}
 
 		static string[] Texts(TreeNodeCollection nodes)

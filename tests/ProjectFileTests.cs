@@ -35,5 +35,18 @@ namespace MellaTec.Tests
 			Assert.Equal("Соединитель", grid.Rows[1].Cells["cpType"].Value);
 			Assert.Null(grid.Rows[1].Cells["cpLength"].Value);
 		}
+
+		[Fact]
+		public void SettingsThatDoNotReadAreReported()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "broken.prj");
+			File.WriteAllText(file, "<Project><Settings Height='высота' /></Project>");
+			string before = File.Exists(ExceptionRegistrator.Path) ? ExceptionRegistrator.TextAll : "";
+			CatalogTests.WhenModal(message => message.Close());
+
+			new Project(new PathsEditor()).Read(file);
+
+			Assert.Contains("System.FormatException", ExceptionRegistrator.TextAll.Substring(before.Length));
+		}
 	}
 }
