@@ -26,6 +26,7 @@ namespace MellaTec
         {
             ProjectProperty frm = new ProjectProperty(p);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void buttonOK_Click(object sender, EventArgs e)
