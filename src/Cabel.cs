@@ -62,7 +62,7 @@ namespace MellaTec
             Elems.Clear();
 
             if (elem.Attribute("Stock") != null)
-                 Stock = double.Parse(elem.Attribute("Stock").Value.ToString());
+                 Stock = double.Parse(elem.Attribute("Stock").Value);
 
             foreach (XElement x in elem.Elements("Cabel"))
             {
@@ -73,13 +73,13 @@ namespace MellaTec
 
                     Cabel c = new Cabel();
 
-                    c.S = double.Parse(x.Attribute("S").Value.ToString());
-                    c.d = double.Parse(x.Attribute("d").Value.ToString());
-                    c.Count = int.Parse(x.Attribute("Count").Value.ToString());
-                    c.Name = x.Attribute("Name").Value.ToString();
-                    c.Group = x.Attribute("Group").Value.ToString();
-                    c.Marka = x.Attribute("Marka").Value.ToString();
-                    c.Weight = double.Parse(x.Attribute("Weight").Value.ToString());
+                    c.S = double.Parse(x.Attribute("S").Value);
+                    c.d = double.Parse(x.Attribute("d").Value);
+                    c.Count = int.Parse(x.Attribute("Count").Value);
+                    c.Name = x.Attribute("Name").Value;
+                    c.Group = x.Attribute("Group").Value;
+                    c.Marka = x.Attribute("Marka").Value;
+                    c.Weight = double.Parse(x.Attribute("Weight").Value);
                     Elems.Add(c);
                 }
                 catch { }

@@ -166,7 +166,7 @@ namespace MellaTec
             try
             {
                 // A missing or unparseable Mass gives weight 0. The result already includes Count.
-                w = double.Parse(getData("Mass").ToString()) * Count;
+                w = double.Parse(getData("Mass")) * Count;
             }
             catch
             { }

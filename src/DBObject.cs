@@ -40,15 +40,10 @@ namespace MellaTec
 			res.tableName = tableName;
 			res.XmlEl = XmlEl;
 			res.level = level;
-			string tmp;
-			foreach (string s in groups) {
-				tmp = s;
-				res.groups.Add(tmp);
-			}
-			foreach (string s in groupsVal)	{
-				tmp = s;
-				res.groupsVal.Add(tmp);
-			}
+			foreach (string s in groups)
+				res.groups.Add(s);
+			foreach (string s in groupsVal)
+				res.groupsVal.Add(s);
 			res.Name = Name;
 			return res;
 		}

@@ -16,16 +16,16 @@ namespace MellaTec
 			foreach (XmlNode el in el_list)
 			{
 				DBElem newel = new DBElem();
-				string tablename = el.SelectSingleNode("*[@TableName]/@TableName").Value.ToString();
+				string tablename = el.SelectSingleNode("*[@TableName]/@TableName").Value;
 				newel.setElType(tablename);
-				newel.Id = el.SelectSingleNode("*[@TableName]/@Id").Value.ToString();
+				newel.Id = el.SelectSingleNode("*[@TableName]/@Id").Value;
 				newel.tableName = tablename;
 				newel.loadFromBase();
 
 				newel.Type = DBElem.TypeAdd.auto;
 				try
 				{
-					newel.Count = int.Parse(el.SelectSingleNode("SpecCount").InnerText.ToString());
+					newel.Count = int.Parse(el.SelectSingleNode("SpecCount").InnerText);
 				}
 				catch
 				{
@@ -45,10 +45,10 @@ namespace MellaTec
 			foreach (XmlNode el in el_list)
 			{
 				DBElem newel = new DBElem();
-				string tablename = el.SelectSingleNode("*[@TableName]/@TableName").Value.ToString();
+				string tablename = el.SelectSingleNode("*[@TableName]/@TableName").Value;
 				newel.setElType(tablename);
 
-				newel.Id = el.SelectSingleNode("*[@TableName]/@Id").Value.ToString();
+				newel.Id = el.SelectSingleNode("*[@TableName]/@Id").Value;
 				// An Id of -1 means the bracket is chosen here by load and tray width.
 				if (newel.Id == "-1")
 				{
@@ -62,7 +62,7 @@ namespace MellaTec
 						string weight = weightFP.ToString().Replace(",", ".");
 						// Single quotes are doubled so the series text stays inside its SQL string
 						// literal.
-						string mounth_len = el.SelectSingleNode("Seria").InnerText.ToString().Replace("'", "''");
+						string mounth_len = el.SelectSingleNode("Seria").InnerText.Replace("'", "''");
 						// The ordering puts the shortest length first, then the lowest load, among
 						// rows meeting both minimums.
 						newel.Id = DB.getField(string.Format("SELECT Id FROM {0} WHERE Series LIKE '{1}' AND Length >= {2} AND MaxLoadingDouble >= {3} ORDER BY Length, MaxLoadingDouble", QuoteIdentifier(tablename), mounth_len, minWidth.ToString(), weight)).ToString();
@@ -83,7 +83,7 @@ namespace MellaTec
 				try
 				{
 					// A missing or non-integer SpecCount leaves Count at whatever DBElem gives it.
-					newel.Count = int.Parse(el.SelectSingleNode("SpecCount").InnerText.ToString());
+					newel.Count = int.Parse(el.SelectSingleNode("SpecCount").InnerText);
 				}
 				catch { }
 				newel.SpecialTypeName = "holder";

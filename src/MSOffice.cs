@@ -221,7 +221,7 @@ namespace MellaTec
                 // Row 0 of the array holds the headers and the data follows from row 1.
                 object[,] rows = new object[grid.RowCount + 1, grid.ColumnCount];
                 for (int h = 0; h < grid.ColumnCount; h++)
-                    if (grid.Columns[h].Name != "ElId") rows[0,h] = grid.Rows[0].Cells[h].OwningColumn.HeaderText.ToString();
+                    if (grid.Columns[h].Name != "ElId") rows[0,h] = grid.Rows[0].Cells[h].OwningColumn.HeaderText;
                 int k = 0;
                 for (int i = 0; i < grid.RowCount; i++)
                 {

@@ -92,8 +92,8 @@ namespace MellaTec
                     row.Cells["cpPartitions"].Value = path.Settings.Partitions.ToString();
                 }                        
             }
-            row.Cells["cpButtonProperties"].Value = (string)"Элементы...";
-            row.Cells["cpButtonSettings"].Value = (string)"Свойства...";
+            row.Cells["cpButtonProperties"].Value = "Элементы...";
+            row.Cells["cpButtonSettings"].Value = "Свойства...";
 
             if (path.Id > maxId)
                 maxId = path.Id;

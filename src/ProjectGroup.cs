@@ -34,7 +34,7 @@ namespace MellaTec {
                 try {
                     // Count is added only after Mass parses, so a part with unreadable mass is
                     // left out of both totals.
-                    sumMas += double.Parse(it.getData("Mass").ToString()) * it.Count;
+                    sumMas += double.Parse(it.getData("Mass")) * it.Count;
                     cntDeteils += it.Count;
                 } catch { }
             }
@@ -113,38 +113,36 @@ namespace MellaTec {
             Dictionary<string, SumSpec> res = new Dictionary<string, SumSpec>();
             //Добавление элементов
             foreach (DBElem it in Elems) {
-                DBElem tmpel = it;
                 int cnts = 1;
-                if (tmpel.CalcCounts == DBElem.TypeCounts.ByLengthPath)
-                    cnts = (int)System.Math.Ceiling(Length / tmpel.Length);
-                if (tmpel.CalcCounts == DBElem.TypeCounts.BySegmentsCanal)
+                if (it.CalcCounts == DBElem.TypeCounts.ByLengthPath)
+                    cnts = (int)System.Math.Ceiling(Length / it.Length);
+                if (it.CalcCounts == DBElem.TypeCounts.BySegmentsCanal)
                     cnts = getCountCanals();
-                if (tmpel.CalcCounts == DBElem.TypeCounts.ByMeter)
+                if (it.CalcCounts == DBElem.TypeCounts.ByMeter)
                     cnts = (int)System.Math.Ceiling(Length);
-                string descr = tmpel.baseName;
+                string descr = it.baseName;
                 // Rows are keyed by baseName, so parts sharing it are summed into one row, and
                 // marka and artikul come from the last of them.
                 if (!res.ContainsKey(descr))
                     res.Add(descr, new SumSpec());
-                res[descr].Count += tmpel.Count * cnts;
-                res[descr].Weight += tmpel.Weight() * cnts;
-                res[descr].name = tmpel.baseName;
-                res[descr].marka = tmpel.getData("SpecDescription");
-                res[descr].artikul = tmpel.getData("Code");
+                res[descr].Count += it.Count * cnts;
+                res[descr].Weight += it.Weight() * cnts;
+                res[descr].name = it.baseName;
+                res[descr].marka = it.getData("SpecDescription");
+                res[descr].artikul = it.getData("Code");
             }
             //Добавление креплений
             if (Settings != null && Settings.Holder != null)
                 foreach (DBElem it in Settings.Holder.Elems) {
-                    DBElem tmpel = it;
-                    string descr = tmpel.baseName;
+                    string descr = it.baseName;
                     if (!res.ContainsKey(descr))
                         res.Add(descr, new SumSpec());
                     // Each support's parts are multiplied by the number of supports on the path.
-                    res[descr].Count += tmpel.Count * HolderCount;
-                    res[descr].Weight += tmpel.Weight() * HolderCount;
-                    res[descr].name = tmpel.baseName;
-                    res[descr].marka = tmpel.getData("SpecDescription");
-                    res[descr].artikul = tmpel.getData("Code");
+                    res[descr].Count += it.Count * HolderCount;
+                    res[descr].Weight += it.Weight() * HolderCount;
+                    res[descr].name = it.baseName;
+                    res[descr].marka = it.getData("SpecDescription");
+                    res[descr].artikul = it.getData("Code");
                 }
 
             return res;
@@ -281,8 +279,7 @@ namespace MellaTec {
             HolderCount = int.Parse(el.Attribute("HolderCount").Value);
             getTypeName = el.Attribute("Type").Value;
             Elems.Clear();
-            foreach (XElement tmp in el.Elements("Elem")) {
-                XElement elem = tmp;
+            foreach (XElement elem in el.Elements("Elem")) {
                 DBElem ne = new DBElem();
                 ne.Read(elem);
                 Elems.Add(ne);
@@ -292,8 +289,7 @@ namespace MellaTec {
                 // the file.
                 Settings.CreateIndividualHolder();
                 Settings.Holder.Elems.Clear();
-                foreach (XElement tmp in el.Element("Holder").Elements("Elem")) {
-                    XElement elem = tmp;
+                foreach (XElement elem in el.Element("Holder").Elements("Elem")) {
                     DBElem ne = new DBElem();
                     ne.Read(elem);
                     Settings.Holder.Elems.Add(ne);

@@ -90,11 +90,11 @@ namespace MellaTec
             doc.Load(xdoc.CreateReader());
             return doc;
         }
-        public void Read(string path1)
+        public void Read(string path)
         {
             // The counter restarts for each loaded file.
             pLastId = 1;
-            fpath = path1;
+            fpath = path;
             xdoc = XDocument.Load(fpath);
 
             // The first missing header attribute ends the block, and later fields keep their
@@ -120,21 +120,19 @@ namespace MellaTec
                 return;
             foreach (XElement el in elems.Elements("Elem"))
             {
-                var e = el;
                 DBElem elem = new DBElem();
 
-                elem.Read(e);
+                elem.Read(el);
                 // Lists are not cleared, so reading into a used Project appends to its contents.
                 mainElems.Add(elem);
             }
-            XElement patch = xdoc.Root.Element("Paths");
-            if (patch == null)
+            XElement paths = xdoc.Root.Element("Paths");
+            if (paths == null)
                 return;
-            foreach (XElement el in patch.Elements("Path"))
+            foreach (XElement el in paths.Elements("Path"))
             {
-                var e = el;
                 ProjectPath elem = new ProjectPath();
-                elem.Read(e);
+                elem.Read(el);
                 Paths.Add(elem);
             }
             LastProjects.addLast(fpath);
@@ -221,7 +219,7 @@ namespace MellaTec
             {
                 try
                 {
-                    w += double.Parse(el.getData("Mass").ToString()) * el.Count;
+                    w += double.Parse(el.getData("Mass")) * el.Count;
                 }
                 catch
                 { }
@@ -239,9 +237,8 @@ namespace MellaTec
 
             foreach (ProjectPath p in Paths)
             {
-                foreach (DBElem el in p.Elems)
+                foreach (DBElem e in p.Elems)
                 {
-                    DBElem e = el;
                     int colk = 1;
                     // Per-section count comes from the element's counting mode. A piece-based
                     // element needs path length divided by piece length, rounded up.
@@ -265,9 +262,8 @@ namespace MellaTec
                 }
                 if (p.Settings != null && p.Settings.Holder != null)
                 {
-                    foreach (DBElem el in p.Settings.Holder.Elems)
+                    foreach (DBElem e in p.Settings.Holder.Elems)
                     {
-                        DBElem e = el;
                         var elname = e.baseName;
                         if (!spec.ContainsKey(elname))
                             spec.Add(elname, new SumSpec());
@@ -354,18 +350,16 @@ namespace MellaTec
         {
             foreach (ProjectPath p in Paths)
             {
-                foreach (DBElem el in p.Elems)
+                foreach (DBElem e in p.Elems)
                 {
-                    DBElem e = el;
                     var elname = e.getData("SpecDescription");
                     if (elname == marka)
                         return e;
                 }
                 if (p.Settings != null && p.Settings.Holder != null)
                 {
-                    foreach (DBElem el in p.Settings.Holder.Elems)
+                    foreach (DBElem e in p.Settings.Holder.Elems)
                     {
-                        DBElem e = el;
                         var elname = e.getData("SpecDescription");
                         if (elname == marka)
                             return e;

@@ -31,7 +31,7 @@ namespace MellaTec
 
 			points.Clear();
 			foreach (XElement pointEl in el.Element("WeightGraph").Elements("Point"))
-				points.Add(new KeyValuePair<double, double>(double.Parse(pointEl.Attribute("X").Value.ToString().Replace(".", ",")), double.Parse(pointEl.Attribute("Y").Value.ToString().Replace(".", ","))));
+				points.Add(new KeyValuePair<double, double>(double.Parse(pointEl.Attribute("X").Value.Replace(".", ",")), double.Parse(pointEl.Attribute("Y").Value.Replace(".", ","))));
 		}
 		public List<KeyValuePair<double, double>> points = new List<KeyValuePair<double, double>>();
 
