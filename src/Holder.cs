@@ -62,10 +62,10 @@ namespace MellaTec
 						string weight = weightFP.ToString().Replace(",", ".");
 						// Single quotes are doubled so the series text stays inside its SQL string
 						// literal.
-						string mounth_len = el.SelectSingleNode("Seria").InnerText.Replace("'", "''");
+						string series = el.SelectSingleNode("Seria").InnerText.Replace("'", "''");
 						// The ordering puts the shortest length first, then the lowest load, among
 						// rows meeting both minimums.
-						newel.Id = DB.getField(string.Format("SELECT Id FROM {0} WHERE Series LIKE '{1}' AND Length >= {2} AND MaxLoadingDouble >= {3} ORDER BY Length, MaxLoadingDouble", QuoteIdentifier(tablename), mounth_len, minWidth.ToString(), weight)).ToString();
+						newel.Id = DB.getField(string.Format("SELECT Id FROM {0} WHERE Series LIKE '{1}' AND Length >= {2} AND MaxLoadingDouble >= {3} ORDER BY Length, MaxLoadingDouble", QuoteIdentifier(tablename), series, minWidth.ToString(), weight)).ToString();
 					}
 					catch 
 					{

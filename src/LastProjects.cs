@@ -10,8 +10,8 @@ namespace MellaTec
     /// </summary>
     public class LastProjects
     {
-        private static String path_b = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-        private static String filePath = path_b + @"\Последние проекты.melreza";
+        private static String documentsFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+        private static String filePath = documentsFolder + @"\Последние проекты.melreza";
 
         /// <summary>
         /// Возвращает список последних открываемых проектов

@@ -33,7 +33,7 @@ namespace MellaTec
             try
             {
                 Application wordapp=null;
-                Document winword=null;
+                Document document=null;
                 try
                 {
                     wordapp = (Application)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(new System.Guid("000209FF-0000-0000-C000-000000000046")));
@@ -45,19 +45,19 @@ namespace MellaTec
                 }
                 wordapp.Visible = true;
                 object nullobject = System.Reflection.Missing.Value;
-                object saveChanges = true;
+                object readOnly = true;
                 // The third positional argument of Documents.Open is ReadOnly, so the template
-                // opens read-only despite the variable's name.
-                winword = wordapp.Documents.Open(Template_FileWord, nullobject, saveChanges, nullobject, nullobject, nullobject, nullobject, nullobject, nullobject,
+                // opens read-only.
+                document = wordapp.Documents.Open(Template_FileWord, nullobject, readOnly, nullobject, nullobject, nullobject, nullobject, nullobject, nullobject,
                     nullobject, nullobject, nullobject, nullobject, nullobject, nullobject, nullobject);
-                winword.Activate();
+                document.Activate();
                 // The template must contain a table, and item rows go into the first one.
-                if (winword.Tables.Count == 0) return;
-                Table table=winword.Tables[1];
+                if (document.Tables.Count == 0) return;
+                Table table=document.Tables[1];
 
                 // StoryRanges also covers headers and footers, so placeholders there are replaced
                 // as well as those in the body.
-                foreach (Range rng in winword.StoryRanges )
+                foreach (Range rng in document.StoryRanges )
                 {
                     replaceText(rng, "$ProjectName$", project.ProjectName);
                     replaceText(rng, "$ProjectShifr$", project.ProjectShifr);
@@ -92,26 +92,26 @@ namespace MellaTec
         /// Replaces every occurrence in the given range. Word rejects replacement text over 255
         /// characters, which surfaces as the generic export error.
         /// </summary>
-        private static void replaceText(Range rng, string text, string text2)
+        private static void replaceText(Range rng, string text, string replacement)
         {
             object nullobject = System.Reflection.Missing.Value;
             rng.Find.ClearFormatting();
             rng.Find.Text = text;
-            rng.Find.Replacement.Text = text2;
+            rng.Find.Replacement.Text = replacement;
             rng.Find.Wrap = WdFindWrap.wdFindContinue;
             object oReplace = Microsoft.Office.Interop.Word.WdReplace.wdReplaceAll;
             rng.Find.Execute(ref nullobject, ref nullobject, ref nullobject, ref nullobject, ref nullobject,
                 ref nullobject, ref nullobject, ref nullobject, ref nullobject, ref nullobject, ref oReplace,
                 ref nullobject, ref nullobject, ref nullobject, ref nullobject);
         }
-        private static void replaceText(Document w, string text, string text2)
+        private static void replaceText(Document w, string text, string replacement)
         {
             foreach (Range rng in w.StoryRanges)
             {
                 object nullobject = System.Reflection.Missing.Value;
                 rng.Find.ClearFormatting();
                 rng.Find.Text = text;
-                rng.Find.Replacement.Text = text2;
+                rng.Find.Replacement.Text = replacement;
                 rng.Find.Wrap = WdFindWrap.wdFindContinue;
                 object oReplace = Microsoft.Office.Interop.Word.WdReplace.wdReplaceAll;
                 rng.Find.Execute(ref nullobject, ref nullobject, ref nullobject, ref nullobject, ref nullobject,
@@ -123,8 +123,8 @@ namespace MellaTec
         {
             object nullobject = System.Reflection.Missing.Value;
             tbl.Range.Find.ClearFormatting();
-            bool flag = tbl.Range.Find.Execute(text, nullobject, nullobject, nullobject, nullobject, nullobject, nullobject, nullobject, nullobject, nullobject, nullobject, nullobject, nullobject, nullobject, ref nullobject);
-            if (flag)
+            bool found = tbl.Range.Find.Execute(text, nullobject, nullobject, nullobject, nullobject, nullobject, nullobject, nullobject, nullobject, nullobject, nullobject, nullobject, nullobject, nullobject, ref nullobject);
+            if (found)
                 return tbl.Range.Cells[1];
             else return null;
         }
@@ -165,12 +165,11 @@ namespace MellaTec
                 }
                 ObjExcel.Visible = true;
                 Workbook ObjWorkBook=null;
-                string path = Template_FileExcel;
                 object nullobj = System.Reflection.Missing.Value;
-                object autoOpen = (System.Object) true;
+                object readOnly = true;
                 // The third argument of Workbooks.Open is ReadOnly, so the template file is opened
                 // read-only.
-                ObjWorkBook = ObjExcel.Workbooks.Open(path, nullobj, autoOpen, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj);
+                ObjWorkBook = ObjExcel.Workbooks.Open(Template_FileExcel, nullobj, readOnly, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj, nullobj);
                 Worksheet ObjWorkSheet = (Worksheet)ObjWorkBook.Sheets[1];
                 ExcelRange xlCell = ObjWorkSheet.Range[ObjWorkSheet.Cells[5, 9], ObjWorkSheet.Cells[spec.Count + 4,11]];
                 

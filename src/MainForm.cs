@@ -127,15 +127,15 @@ namespace MellaTec
         {
             if (project != null && project.changed)
             {
-                DialogResult bsc = MessageBox.Show("Сохранить открытый проект?", "Вопрос", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                if (bsc == DialogResult.Yes)
+                DialogResult answer = MessageBox.Show("Сохранить открытый проект?", "Вопрос", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                if (answer == DialogResult.Yes)
                 {
                     project.Write();
                     // An empty fpath after Write means no file was saved, so the current project
                     // is kept and not replaced.
                     if (project.fpath == "") return;
                 }
-                else if (bsc == DialogResult.No)
+                else if (answer == DialogResult.No)
                 {
 
                 }
@@ -181,13 +181,13 @@ namespace MellaTec
         {
             if (project != null && project.changed)
             {
-                DialogResult bsc1 = MessageBox.Show("Сохранить открытый проект?", "Вопрос", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                if (bsc1 == DialogResult.Yes)
+                DialogResult answer = MessageBox.Show("Сохранить открытый проект?", "Вопрос", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                if (answer == DialogResult.Yes)
                 {
                     project.Write();
                     if (project.fpath == "") return;
                 }
-                else if (bsc1 == DialogResult.No)
+                else if (answer == DialogResult.No)
                 {
                     
                 }
@@ -226,14 +226,14 @@ namespace MellaTec
         {
             if (project != null && project.changed)
             {
-                DialogResult bsc1 = MessageBox.Show("Сохранить открытый проект?", "Вопрос", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                if (bsc1 == DialogResult.Yes)
+                DialogResult answer = MessageBox.Show("Сохранить открытый проект?", "Вопрос", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                if (answer == DialogResult.Yes)
                 {
                     project.Write();
                     // No file was saved, so the form stays open and the changes are not lost.
                     if (project.fpath == "") e.Cancel = true;
                 }
-                else if (bsc1 == DialogResult.No)
+                else if (answer == DialogResult.No)
                 {
 
                 }
@@ -280,13 +280,13 @@ namespace MellaTec
 
             if (project != null && project.changed)
             {
-                DialogResult bsc = MessageBox.Show("Сохранить открытый проект?", "Вопрос", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                if (bsc == DialogResult.Yes)
+                DialogResult answer = MessageBox.Show("Сохранить открытый проект?", "Вопрос", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                if (answer == DialogResult.Yes)
                 {
                     project.Write();
                     if (project.fpath == "") return;
                 }
-                else if (bsc == DialogResult.No)
+                else if (answer == DialogResult.No)
                 {
 
                 }

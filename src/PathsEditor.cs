@@ -140,10 +140,6 @@ namespace MellaTec
             {
                 cur_path = new ProjectPath(row.Cells["cpType"].Value.ToString());
                 project.AddPath(cur_path);
-                if (row.Cells["cpType"].Value.ToString() != "Участок") 
-                {
-                }
-                
             }
             cur_path.Id = cur_id;
             cur_path.name = cur_number;
@@ -256,11 +252,7 @@ namespace MellaTec
             if (gridPaths.SelectedCells.Count != 1) return null;
             if (gridPaths.SelectedCells[0].OwningRow.IsNewRow) return null;
             int IdPath = int.Parse(gridPaths.SelectedCells[0].OwningRow.Cells["cpId"].Value.ToString());
-            ProjectPath path = project.Paths.Find(it => it.Id == IdPath);
-            if (path != null)
-                return path;
-            else
-                return null;
+            return project.Paths.Find(it => it.Id == IdPath);
         }
 
         private void TBAddPathCopy_Click(object sender, EventArgs e)

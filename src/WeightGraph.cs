@@ -65,9 +65,9 @@ namespace MellaTec
 				double x1 = points[i].Key, y1 = points[i].Value, x2 = points[i + 1].Key, y2 = points[i + 1].Value;
 				// The sign of this cross product gives the side of the segment from point i to i+1
 				// on which (step, weight) lies.
-				double angle = (step - x1) * (weight - y2) - (weight - y1) * (step - x2);
+				double cross = (step - x1) * (weight - y2) - (weight - y1) * (step - x2);
 				// Zero or negative on any one segment is enough.
-				if (angle <= 0)
+				if (cross <= 0)
 					return true;
 			}
 			return false;
